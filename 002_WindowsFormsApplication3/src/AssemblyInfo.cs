@@ -19,6 +19,9 @@ using System.Runtime.InteropServices;
 // COM, set the ComVisible attribute to true on that type.
 [assembly: ComVisible(false)]
 
+// The tests drive the program's own classes.
+[assembly: InternalsVisibleTo("MachineSimulator.Tests")]
+
 // The following GUID is for the ID of the typelib if this project is exposed to COM
 [assembly: Guid("6a1e896a-dc71-42c0-9b4b-87c654a90e54")]
 
