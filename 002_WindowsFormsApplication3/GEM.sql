@@ -28,6 +28,7 @@ INSERT INTO secs_S12data_EquipToHost SELECT attribute_name, 'NotUsed', '0' FROM 
 INSERT INTO secs_S12data_EquipToHost (attribute_name, NumberX, attribute_value) VALUES
  ('MID', 'NotUsed', '0'), ('IDTYP', 'NotUsed', '0'), ('FNLOC', 'NotUsed', '0'), ('ORLOC', 'NotUsed', '0'),
  ('RPSEL', 'NotUsed', '0'), ('DUTMS', 'NotUsed', '0'), ('XDIES', 'NotUsed', '0'), ('YDIES', 'NotUsed', '0'),
+ ('ROWCT', 'NotUsed', '0'),
  ('COLCT', 'NotUsed', '0'), ('PRDCT', 'NotUsed', '0'), ('BCEQU', 'NotUsed', '0'), ('NULBC', 'NotUsed', '0'),
  ('MLCL', 'NotUsed', '0'), ('MAPER', 'NotUsed', '0'), ('DATLC', 'NotUsed', '0'), ('MAPFT', 'NotUsed', '0'),
  ('PRAXI', 'NotUsed', '0'), ('STRPxSTRPy', 'NotUsed', '0'), ('SDBIN', 'NotUsed', '0'), ('REFP_Count', 'NotUsed', '0'),

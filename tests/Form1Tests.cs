@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -23,6 +25,22 @@ namespace MachineSimulator.Tests
                 }
                 Assert.Equal(new[] { "LotID", "RecipeName", "WaferCount", "ChamberTemp" }, form.Find<ComboBox>("VIDname_ComboBox").Items.Cast<string>());
                 Assert.Equal("S12F19", form.Find<ComboBox>("WaferMapTrigger_comboBox").Items.Cast<string>().Last());
+            }
+        }
+
+        [Fact]
+        public void LoadSkipsBlankLinesInTheReferenceFiles()
+        {
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BlankLines");
+            Directory.CreateDirectory(folder);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MachineSimulatorReference")))
+                File.WriteAllText(Path.Combine(folder, Path.GetFileName(file)), "\n" + File.ReadAllText(file).Replace("\n", "\n\n"));
+            using (var form = Gem.Open("BlankLines"))
+            {
+                Assert.Equal(new[] { "LotID", "RecipeName", "WaferCount", "ChamberTemp" }, form.Find<ComboBox>("VIDname_ComboBox").Items.Cast<string>());
+                Assert.Equal(new[] { "1001", "1002", "1003", "1004" }, form.Find<ComboBox>("EVENTid_ComboBox").Items.Cast<string>());
+                Assert.Equal(new[] { "2001", "2002", "2003" }, form.Find<ComboBox>("AlarmID_ComboBox").Items.Cast<string>());
+                Assert.Equal(new[] { "SET", "CLEAR" }, form.Find<ComboBox>("AlarmSetReset_ComboBox").Items.Cast<string>());
             }
         }
 

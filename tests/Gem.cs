@@ -49,14 +49,14 @@ namespace MachineSimulator.Tests
         }
 
         /// <summary>Opens Form1 as Program does, on a fresh database.</summary>
-        public static Form1 Open()
+        public static Form1 Open(string referenceFolder = "MachineSimulatorReference")
         {
             Reset();
             var form = new Form1();
             // Under the test host, Application.ExecutablePath is the host's own: the reference files
             // are the ones copied beside the tests.
             var toolSetting = (ToolSetting)typeof(Form1).GetField("ToolSetting", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-            toolSetting.CurrentPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MachineSimulatorReference");
+            toolSetting.CurrentPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, referenceFolder);
             form.Show();
             Application.DoEvents();
             return form;

@@ -30,10 +30,16 @@ namespace WindowsFormsApplication3
             myCommand.Parameters.AddWithValue("@Value", Value ?? "");
             myCommand.Parameters.AddWithValue("@VIDname", VIDname ?? "");
 
-            // This method has no try block, so an open or update failure goes to the caller, and
-            // the connection is left open when that happens.
-            myCommand.ExecuteNonQuery();
-            myConnection.Close();
+            // Nothing is caught here, so an open or update failure goes to the caller. The
+            // connection is closed either way.
+            try
+            {
+                myCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConnection.Close();
+            }
 
         }
         //Trigger Communication attempt, after sent this INT=1, the Starter will not send another S1F13since this is already 1
@@ -52,8 +58,14 @@ namespace WindowsFormsApplication3
             String sql = "UPDATE secsgem_equip_to_host SET " + "ValueX" + "='1' WHERE NameX='TryEstablishCommunication'" ;
             OleDbCommand myCommand = new OleDbCommand(sql, myConnection);
 
-            myCommand.ExecuteNonQuery();
-            myConnection.Close();
+            try
+            {
+                myCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConnection.Close();
+            }
         }
 
         public void TriggerControlState(string CONECTIONid)
@@ -71,8 +83,14 @@ namespace WindowsFormsApplication3
             OleDbCommand myCommand = new OleDbCommand(sql, myConnection);
             myCommand.Parameters.AddWithValue("@CONECTIONid", CONECTIONid ?? "");
 
-            myCommand.ExecuteNonQuery();
-            myConnection.Close();
+            try
+            {
+                myCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConnection.Close();
+            }
         }
         public void TriggerProcessState( string PROCESSid)
         {
@@ -87,8 +105,14 @@ namespace WindowsFormsApplication3
             OleDbCommand myCommand = new OleDbCommand(sql, myConnection);
             myCommand.Parameters.AddWithValue("@PROCESSid", PROCESSid ?? "");
 
-            myCommand.ExecuteNonQuery();
-            myConnection.Close();
+            try
+            {
+                myCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConnection.Close();
+            }
            
         }
         public void TriggerALARM( string ALARMid)
@@ -106,8 +130,14 @@ namespace WindowsFormsApplication3
             OleDbCommand myCommand = new OleDbCommand(sql, myConnection);
             myCommand.Parameters.AddWithValue("@ALARMid", ALARMid ?? "");
 
-            myCommand.ExecuteNonQuery();
-            myConnection.Close();
+            try
+            {
+                myCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConnection.Close();
+            }
 
         }
 
@@ -125,8 +155,14 @@ namespace WindowsFormsApplication3
             OleDbCommand myCommand = new OleDbCommand(sql, myConnection);
             myCommand.Parameters.AddWithValue("@WAFER_MAPid", WAFER_MAPid ?? "");
 
-            myCommand.ExecuteNonQuery();
-            myConnection.Close();
+            try
+            {
+                myCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConnection.Close();
+            }
 
         }
 

@@ -68,8 +68,8 @@ namespace WindowsFormsApplication3
             char[] delimiter1 = { ',' };
 
             // Each line is split on commas and the first field becomes the name. A blank line
-            // gives an empty array, so result[x][0] throws IndexOutOfRange.
-            string[][] result = File.ReadLines(CurrentPath + VIDname_Path).Select(s => s.Split(delimiter1, System.StringSplitOptions.RemoveEmptyEntries)).ToArray();
+            // gives an empty array, which is skipped.
+            string[][] result = File.ReadLines(CurrentPath + VIDname_Path).Select(s => s.Split(delimiter1, System.StringSplitOptions.RemoveEmptyEntries)).Where(fields => fields.Length > 0).ToArray();
 
 
 
@@ -85,7 +85,7 @@ namespace WindowsFormsApplication3
         //LOAD Singgle DATA S12F1/2 Inside Combo box
         public void LoadS12_singgleDataNameToComboBox()
         {
-            // The list has repeated entries: YDIES and MAPFT each appear twice.
+            // The list has a repeated entry: MAPFT appears twice.
             S12singgleData_ComboBox.Items.Add("MID");
             S12singgleData_ComboBox.Items.Add("IDTYP");//ID TYPE
             S12singgleData_ComboBox.Items.Add("FNLOC");//Frame/Notch orientation
@@ -94,7 +94,7 @@ namespace WindowsFormsApplication3
             S12singgleData_ComboBox.Items.Add("DUTMS");//Unit of Distance Measurement (0=mm, 1=inch)
             S12singgleData_ComboBox.Items.Add("XDIES");//Step size of die in X-axis
             S12singgleData_ComboBox.Items.Add("YDIES");//Step size of die in Y-axis
-            S12singgleData_ComboBox.Items.Add("YDIES");//Step size of die in Y-axis
+            S12singgleData_ComboBox.Items.Add("ROWCT");//Number of rows of dies
             S12singgleData_ComboBox.Items.Add("COLCT");//Positive X direction relative to the wafer flat or the wafer notch.
             S12singgleData_ComboBox.Items.Add("PRDCT");// Number of dies between the product to product scribe lines in Y-axis
             S12singgleData_ComboBox.Items.Add("BCEQU");//Aggregate number of 256-byte binary code transfer blocks in Map Bin Code transmission
@@ -145,7 +145,7 @@ namespace WindowsFormsApplication3
 
             // A missing file throws FileNotFoundException here, before the SET/CLEAR items are
             // added.
-            string[][] result = File.ReadLines(CurrentPath + AlarmID_Path).Select(s => s.Split(delimiter1, System.StringSplitOptions.RemoveEmptyEntries)).ToArray();
+            string[][] result = File.ReadLines(CurrentPath + AlarmID_Path).Select(s => s.Split(delimiter1, System.StringSplitOptions.RemoveEmptyEntries)).Where(fields => fields.Length > 0).ToArray();
             for (int x = 0; x < (result.Length); x++)
             {
                 AlarmID_ComboBox.Items.Add(result[x][0]);
@@ -164,7 +164,7 @@ namespace WindowsFormsApplication3
 
             char[] delimiter1 = { ',' };
 
-            string[][] result = File.ReadLines(CurrentPath + EventID_Path).Select(s => s.Split(delimiter1, System.StringSplitOptions.RemoveEmptyEntries)).ToArray();
+            string[][] result = File.ReadLines(CurrentPath + EventID_Path).Select(s => s.Split(delimiter1, System.StringSplitOptions.RemoveEmptyEntries)).Where(fields => fields.Length > 0).ToArray();
 
 
             for (int x = 0; x < (result.Length); x++)
