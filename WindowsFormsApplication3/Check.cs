@@ -25,8 +25,8 @@ namespace WindowsFormsApplication3
         public string PreviousConnectionState;
         public string CommunicationState;
         //Some kind of a seeting
-        public TextBox ControlState_BOX;
         public TextBox CommunicationState_BOX;
+        public TextBox ControlState_BOX;
 
         public TextBox ProcessState_BOX;
 
@@ -52,20 +52,20 @@ namespace WindowsFormsApplication3
                 switch (ConnectionState)
                 {
                     case "1"://NotCommunication
-                        CommunicationState_BOX.BackColor = Color.Red;
-                        CommunicationState_BOX.Text = "OFFLINE";
+                        ControlState_BOX.BackColor = Color.Red;
+                        ControlState_BOX.Text = "OFFLINE";
                         break;
                     case "3"://NotCommunication
-                        CommunicationState_BOX.BackColor = Color.Red;
-                        CommunicationState_BOX.Text = "OFFLINE";
+                        ControlState_BOX.BackColor = Color.Red;
+                        ControlState_BOX.Text = "OFFLINE";
                         break;
                     case "4"://LOCAL
-                        CommunicationState_BOX.BackColor = Color.Yellow;
-                        CommunicationState_BOX.Text = "LOCAL";
+                        ControlState_BOX.BackColor = Color.Yellow;
+                        ControlState_BOX.Text = "LOCAL";
                         break;
                     case "5"://Communication
-                        CommunicationState_BOX.BackColor = Color.Chartreuse;
-                        CommunicationState_BOX.Text = "ONLINE";
+                        ControlState_BOX.BackColor = Color.Chartreuse;
+                        ControlState_BOX.Text = "ONLINE";
                         break;
                 }
 
@@ -128,15 +128,15 @@ namespace WindowsFormsApplication3
             {
                 case "TRUE":
                     {
-                        ControlState_BOX.BackColor = Color.Chartreuse;
+                        CommunicationState_BOX.BackColor = Color.Chartreuse;
                     }break;
                 case "FALSE":
                     {
-                        ControlState_BOX.BackColor = Color.Red;
+                        CommunicationState_BOX.BackColor = Color.Red;
                     }break;
                 default:
                     {
-                        ControlState_BOX.BackColor = Color.Red;
+                        CommunicationState_BOX.BackColor = Color.Red;
                     }
                     break;
             }

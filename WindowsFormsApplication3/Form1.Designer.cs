@@ -30,8 +30,8 @@ namespace WindowsFormsApplication3
         {
             this.components = new System.ComponentModel.Container();
             this.Status_GroupBox = new System.Windows.Forms.GroupBox();
-            this.ControlState_BOX = new System.Windows.Forms.TextBox();
             this.CommunicationState_BOX = new System.Windows.Forms.TextBox();
+            this.ControlState_BOX = new System.Windows.Forms.TextBox();
             this.ProcessState_BOX = new System.Windows.Forms.TextBox();
             this.DisplayMessageBox = new System.Windows.Forms.TextBox();
             this.AcknowledgeS10_Button = new System.Windows.Forms.Button();
@@ -104,8 +104,8 @@ namespace WindowsFormsApplication3
             // 
             // Status_GroupBox
             // 
-            this.Status_GroupBox.Controls.Add(this.ControlState_BOX);
             this.Status_GroupBox.Controls.Add(this.CommunicationState_BOX);
+            this.Status_GroupBox.Controls.Add(this.ControlState_BOX);
             this.Status_GroupBox.Controls.Add(this.ProcessState_BOX);
             this.Status_GroupBox.Controls.Add(this.DisplayMessageBox);
             this.Status_GroupBox.Controls.Add(this.AcknowledgeS10_Button);
@@ -114,19 +114,19 @@ namespace WindowsFormsApplication3
             this.Status_GroupBox.Size = new System.Drawing.Size(320, 130);
             this.Status_GroupBox.Text = "Status";
             // 
-            // ControlState_BOX
-            // 
-            this.ControlState_BOX.Location = new System.Drawing.Point(6, 19);
-            this.ControlState_BOX.Name = "ControlState_BOX";
-            this.ControlState_BOX.ReadOnly = true;
-            this.ControlState_BOX.Size = new System.Drawing.Size(150, 20);
-            // 
             // CommunicationState_BOX
             // 
-            this.CommunicationState_BOX.Location = new System.Drawing.Point(162, 19);
+            this.CommunicationState_BOX.Location = new System.Drawing.Point(6, 19);
             this.CommunicationState_BOX.Name = "CommunicationState_BOX";
             this.CommunicationState_BOX.ReadOnly = true;
             this.CommunicationState_BOX.Size = new System.Drawing.Size(150, 20);
+            // 
+            // ControlState_BOX
+            // 
+            this.ControlState_BOX.Location = new System.Drawing.Point(162, 19);
+            this.ControlState_BOX.Name = "ControlState_BOX";
+            this.ControlState_BOX.ReadOnly = true;
+            this.ControlState_BOX.Size = new System.Drawing.Size(150, 20);
             // 
             // ProcessState_BOX
             // 
@@ -646,8 +646,8 @@ namespace WindowsFormsApplication3
         #endregion
 
         private System.Windows.Forms.GroupBox Status_GroupBox;
-        private System.Windows.Forms.TextBox ControlState_BOX;
         private System.Windows.Forms.TextBox CommunicationState_BOX;
+        private System.Windows.Forms.TextBox ControlState_BOX;
         private System.Windows.Forms.TextBox ProcessState_BOX;
         private System.Windows.Forms.TextBox DisplayMessageBox;
         private System.Windows.Forms.Button AcknowledgeS10_Button;

@@ -69,8 +69,8 @@ namespace WindowsFormsApplication3
                 ToolSetting.InformationBox19, ToolSetting.InformationBox20, ToolSetting.InformationBox21
             };
 
-            Check.ControlState_BOX = ControlState_BOX;
             Check.CommunicationState_BOX = CommunicationState_BOX;
+            Check.ControlState_BOX = ControlState_BOX;
             Check.ProcessState_BOX = ProcessState_BOX;
             Check.DisplayMessageBox = DisplayMessageBox;
             Check.RemoteCommandName_BOX = RemoteCommandName_BOX;

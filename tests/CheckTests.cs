@@ -10,8 +10,8 @@ namespace MachineSimulator.Tests
     {
         readonly Check Check = new Check
         {
-            ControlState_BOX = new TextBox(),
             CommunicationState_BOX = new TextBox(),
+            ControlState_BOX = new TextBox(),
             ProcessState_BOX = new TextBox(),
             DisplayMessageBox = new TextBox()
         };
@@ -36,8 +36,8 @@ namespace MachineSimulator.Tests
             Check.ChekConnectionState();
             Gem.SetValue("secsgem_equip_to_host", "MachineState", "2");
             Check.ChekConnectionState();
-            Assert.Equal("LOCAL", Check.CommunicationState_BOX.Text);
-            Assert.Equal(Color.Yellow, Check.CommunicationState_BOX.BackColor);
+            Assert.Equal("LOCAL", Check.ControlState_BOX.Text);
+            Assert.Equal(Color.Yellow, Check.ControlState_BOX.BackColor);
             Assert.Equal("2", Check.PreviousConnectionState);
         }
 
@@ -58,10 +58,10 @@ namespace MachineSimulator.Tests
         {
             Gem.SetValue("secsgem_host_to_equip", "EstablishCommReq", "TRUE");
             Check.CheckCommunicationState();
-            Assert.Equal(Color.Chartreuse, Check.ControlState_BOX.BackColor);
+            Assert.Equal(Color.Chartreuse, Check.CommunicationState_BOX.BackColor);
             Gem.SetValue("secsgem_host_to_equip", "EstablishCommReq", "true");
             Check.CheckCommunicationState();
-            Assert.Equal(Color.Red, Check.ControlState_BOX.BackColor);
+            Assert.Equal(Color.Red, Check.CommunicationState_BOX.BackColor);
         }
 
         [Fact]

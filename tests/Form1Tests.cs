@@ -54,9 +54,9 @@ namespace MachineSimulator.Tests
                 Gem.SetValue("secsgem_host_to_equip", "EstablishCommReq", "TRUE");
                 Gem.SetValue("secsgem_host_to_equip", "MessageFromHost", "Lot A done");
                 Gem.WaitFor(() => form.Find<TextBox>("DisplayMessageBox").Text == "Lot A done");
-                Assert.Equal("ONLINE", form.Find<TextBox>("CommunicationState_BOX").Text);
+                Assert.Equal("ONLINE", form.Find<TextBox>("ControlState_BOX").Text);
                 Assert.Equal("RUN", form.Find<TextBox>("ProcessState_BOX").Text);
-                Assert.Equal(Color.Chartreuse, form.Find<TextBox>("ControlState_BOX").BackColor);
+                Assert.Equal(Color.Chartreuse, form.Find<TextBox>("CommunicationState_BOX").BackColor);
                 Assert.Equal("0", Gem.Value("secsgem_host_to_equip", "MessageFromHost"));
             }
         }
