@@ -259,7 +259,6 @@ namespace WindowsFormsApplication3
         }
         public string ClearNumberOfChild(string Child_Name)
         {
-            string value = ""; // Declare variable.
             String connectionString =
            "Provider=Microsoft.JET.OLEDB.4.0;" +
            "data source=C:\\QGEMService\\GEM.mdb";
@@ -284,7 +283,7 @@ namespace WindowsFormsApplication3
             }
 
 
-            return value;
+            return "";
         }
         //To Trigger the S12 wafer Mapping
         public void UpdateS12Triggering( string S12_ID)
@@ -427,7 +426,6 @@ namespace WindowsFormsApplication3
         }
         public string ClearRemoteCommandTrigering()
         {
-            string value = ""; // Declare variable.
             String connectionString =
            "Provider=Microsoft.JET.OLEDB.4.0;" +
            "data source=C:\\QGEMService\\GEM.mdb";
@@ -451,7 +449,7 @@ namespace WindowsFormsApplication3
             }
 
 
-            return value;
+            return "";
         }
         public string ReadTableTotalCpname( string Instruction)
         {
